@@ -1,4 +1,5 @@
 #:property EnableDefaultCompileItems=true
+#:property InvariantGlobalization=true
 var head = new Hit_Head { RootObject = new UnityEngine.GameObject { new DamageManager() } };
 Delegate.CreateDelegate(typeof(Action), head, "Start").DynamicInvoke();
 foreach (var damage in args)

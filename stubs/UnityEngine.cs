@@ -14,16 +14,10 @@ public class MonoBehaviour
 {
     public Transform transform = new();
 
-    public static implicit operator bool(MonoBehaviour behaviour)
-    {
-        return behaviour != null;
-    }
+    public static implicit operator bool(MonoBehaviour behaviour) => behaviour != null;
 }
 
 public class GameObject : List<object>
 {
-    public T GetComponent<T>()
-    {
-        return this.OfType<T>().FirstOrDefault();
-    }
+    public T GetComponent<T>() => this.OfType<T>().FirstOrDefault();
 }
