@@ -26,7 +26,7 @@ public class Hit_Head : AS_BulletHiter
         {
             // The cast drops the fraction, so damage 3.3 times 3 gives 9.9 and applies 9.
             int damageAmount = (int) (bullet.Damage * DamageMult);
-            damageManage.ApplyDamage(damageAmount, bullet.transform.forward * (float) bullet.HitForce, Distance, Suffix);
+            damageManage.ApplyDamage(damageAmount, bullet.transform.forward * bullet.HitForce, Distance, Suffix);
         }
 
         AddAudio(hit.point);
